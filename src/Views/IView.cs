@@ -1,0 +1,12 @@
+using EvroRio.Controllers;
+
+namespace EvroRio.Views
+{
+    public interface IView
+    {
+        /// <summary>
+        /// A view registers its controller here to route events to it.
+        /// </summary>
+        void AddListener(IController controller);
+    }
+}
