@@ -3,7 +3,7 @@ using EvroRio.Controllers;
 
 namespace EvroRio.Views
 {
-	public interface IView
+	public partial interface IView
 	{
 	}
 

@@ -2,7 +2,7 @@ using EvroRio.Controllers;
 
 namespace EvroRio.Views
 {
-    public interface IView
+    public partial interface IView
     {
         /// <summary>
         /// A view registers its controller here to route events to it.
