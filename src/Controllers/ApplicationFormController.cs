@@ -19,6 +19,7 @@ namespace EvroRio.Controllers
         public void UltraToolbarsManagerToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
         {
             Views.TordelorForm tordelorForm = new Views.TordelorForm();
+            TordelorFormController tordelorFormController = new TordelorFormController(tordelorForm);
             // Setting MdiParent before Show makes the new form open as a child inside the main
             // window; every tool click creates another instance, so duplicates accumulate.
             tordelorForm.MdiParent = view;

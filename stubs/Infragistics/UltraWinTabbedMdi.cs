@@ -1,6 +1,7 @@
-// Stand-in for Infragistics' controls (Infragistics.Win.UltraWinTabbedMdi and UltraWinTabs): the manager only
-// holds its values.
+// Stand-in for Infragistics' controls (Infragistics.Win.UltraWinTabbedMdi and UltraWinTabs): the manager holds
+// its values and shows the MDI children as the plain MDI windows of Windows Forms.
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabs
@@ -42,8 +43,12 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         {
         }
 
+        /// <summary>
+        /// Brings the MDI client area in front of the parent's other controls, such as a panel docked to fill it.
+        /// </summary>
         public void EndInit()
         {
+            MdiParent.Controls.OfType<MdiClient>().Single().BringToFront();
         }
     }
 }

@@ -33,6 +33,11 @@ namespace EvroRio.Tests
             return All(view).OfType<ToolStrip>().SelectMany(strip => strip.Items.OfType<ToolStripDropDownItem>()).Single(item => item.Text == "Start").DropDownItems;
         }
 
+        private static Button RibbonButton(Control view, string caption)
+        {
+            return All(view).OfType<Button>().Single(button => button.Text == caption);
+        }
+
         [Fact]
         public void StartShowsTheMainWindowWithItsRibbon()
         {
@@ -51,5 +56,22 @@ namespace EvroRio.Tests
             }
         }
 
+        [Fact]
+        public void EveryToolClickOpensAnotherTordelorWindowInside()
+        {
+            using (ApplicationForm view = MainWindow())
+            {
+                view.Show();
+                RibbonButton(view, "Consultation").PerformClick();
+                TordelorForm tordelor = Assert.IsType<TordelorForm>(Assert.Single(view.MdiChildren));
+                Assert.Same(tordelor.Parent, view.GetChildAtPoint(tordelor.Parent.Location));
+                Assert.Equal(new[] { "Organization", "New", "Previous" }, All(tordelor).OfType<Button>().Select(button => button.Text));
+                Assert.NotNull(All(tordelor).OfType<PictureBox>().Single().Image);
+
+                RibbonButton(view, "Consultation").PerformClick();
+                StartMenu(view)[1].PerformClick(); // Exit
+                Assert.Equal(3, view.MdiChildren.Length);
+            }
+        }
     }
 }
