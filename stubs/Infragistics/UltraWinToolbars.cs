@@ -1,5 +1,5 @@
 // Stand-in for Infragistics' controls (Infragistics.Win.UltraWinToolbars): the ribbon is shown with plain
-// WinForms controls in the manager's top dock area: a strip with a Start button that drops the application
+// WinForms controls in the manager's top dock area: a menu strip whose Start item drops the application
 // menu, and a tab control whose pages hold a group box of buttons for each ribbon group.
 using System;
 using System.Collections.Generic;
@@ -176,7 +176,9 @@ namespace Infragistics.Win.UltraWinToolbars
                 tabs.TabPages.Add(page);
             }
 
-            ToolStripDropDownButton start = new ToolStripDropDownButton(Ribbon.FileMenuButtonCaption);
+            ToolStripMenuItem start = new ToolStripMenuItem(Ribbon.FileMenuButtonCaption);
+            MenuStrip menu = new MenuStrip();
+            menu.Items.Add(start);
             foreach (ToolBase tool in Ribbon.ApplicationMenu.FooterToolbar.NonInheritedTools.Concat(Ribbon.ApplicationMenu.ToolAreaRight.NonInheritedTools))
             {
                 if (tool is LabelTool)
@@ -186,7 +188,7 @@ namespace Infragistics.Win.UltraWinToolbars
             }
 
             top.Controls.Add(tabs);
-            top.Controls.Add(new ToolStrip(start));
+            top.Controls.Add(menu);
         }
 
         /// <summary>
