@@ -6,7 +6,7 @@ using EvroRio.Views;
 using Infragistics.Win.UltraWinStatusBar;
 using Xunit;
 
-// Mono's WinForms runs one window at a time.
+// WinForms is not thread-safe: the tests run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace EvroRio.Tests
