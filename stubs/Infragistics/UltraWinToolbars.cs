@@ -32,7 +32,7 @@ namespace Infragistics.Win.UltraWinToolbars
             Key = key;
         }
 
-        public string Key { get; }
+        internal string Key { get; }
         public SharedProps SharedPropsInternal { get; } = new SharedProps();
     }
 
