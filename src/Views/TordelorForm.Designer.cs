@@ -287,7 +287,17 @@ namespace EvroRio.Views
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(894, 627);
+            this.Controls.Add(this._TordelorFormAutoHideControl);
             this.Controls.Add(this.TordelorForm_Fill_Panel);
+            this.Controls.Add(this._OptionsAndSubtitlePanel);
+            this.Controls.Add(this._TordelorFormUnpinnedTabAreaBottom);
+            this.Controls.Add(this._TordelorFormUnpinnedTabAreaTop);
+            this.Controls.Add(this._TordelorFormUnpinnedTabAreaRight);
+            this.Controls.Add(this._TordelorFormUnpinnedTabAreaLeft);
+            this.Controls.Add(this._TordelorForm_Toolbars_Dock_Area_Left);
+            this.Controls.Add(this._TordelorForm_Toolbars_Dock_Area_Right);
+            this.Controls.Add(this._TordelorForm_Toolbars_Dock_Area_Bottom);
+            this.Controls.Add(this._TordelorForm_Toolbars_Dock_Area_Top);
             this.Name = "TordelorForm";
             this.Text = "TordelorForm";
             this.Load += new System.EventHandler(this.TordelorForm_Load);

@@ -3,7 +3,10 @@ using System.Linq;
 using System.Windows.Forms;
 using EvroRio.Controllers;
 using EvroRio.Views;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinStatusBar;
+using Infragistics.Win.UltraWinToolbars;
 using Xunit;
 
 // WinForms is not thread-safe: the tests run one at a time.
@@ -65,7 +68,11 @@ namespace EvroRio.Tests
                 RibbonButton(view, "Consultation").PerformClick();
                 TordelorForm tordelor = Assert.IsType<TordelorForm>(Assert.Single(view.MdiChildren));
                 Assert.Same(tordelor.Parent, view.GetChildAtPoint(tordelor.Parent.Location));
-                Assert.Equal(new[] { "Organization", "New", "Previous" }, All(tordelor).OfType<Button>().Select(button => button.Text));
+                Assert.Equal(4, tordelor.Controls.OfType<UltraToolbarsDockArea>().Count());
+                Assert.Equal(4, tordelor.Controls.OfType<UnpinnedTabArea>().Count());
+                Assert.True(All(tordelor).OfType<UltraLabel>().Single().Visible); // the subtitle
+                // The options button comes first, with no caption, then the ribbon's tools.
+                Assert.Equal(new[] { "", "Organization", "New", "Previous" }, All(tordelor).OfType<Button>().Select(button => button.Text));
                 Assert.NotNull(All(tordelor).OfType<PictureBox>().Single().Image);
 
                 RibbonButton(view, "Consultation").PerformClick();
