@@ -144,15 +144,13 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         /// <summary>
-        /// Shows the ribbon in the top dock area, which goes on DockWithinContainer where the designer left it off.
+        /// Shows the ribbon in the top dock area.
         /// </summary>
         public void EndInit()
         {
             if (!Ribbon.Visible)
                 return;
             UltraToolbarsDockArea top = DockAreas.Find(area => area.Dock == DockStyle.Top);
-            if (top.Parent != DockWithinContainer)
-                DockWithinContainer.Controls.Add(top);
 
             TabControl tabs = new TabControl { Dock = DockStyle.Fill };
             foreach (RibbonTab tab in Ribbon.NonInheritedRibbonTabs)
