@@ -32,7 +32,7 @@ namespace EvroRio.Views
 
         private void TordelorForm_Load(object sender, EventArgs e)
         {
-            bool thisWorksLikeMine = TordelorForm_Fill_Panel.Visible;
+            bool fillPanelVisible = TordelorForm_Fill_Panel.Visible;
         }
     }
 }
